@@ -16,7 +16,7 @@ namespace KendoMenu_Authorization
         /// </summary>
         public static List<MenuItem> Generate()
         {
-            var menu = new List<MenuItem>()
+            return new List<MenuItem>()
             {
                 new MenuItem()
                 {
@@ -67,8 +67,6 @@ namespace KendoMenu_Authorization
                     }
                 }
             };
-
-            return menu;
         }
     }
 }
